@@ -1,0 +1,44 @@
+using System;
+using static myClockApp.clockFunctions.Clockbasicfunctions;
+namespace myClockApp
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            DateTime presentTime = DateTime.Now;
+            DateTime presentTMUTC = DateTime.UtcNow;
+
+            // It will show the current time and date
+            string result1 = Clock.showTime(presentTime);
+            Console.WriteLine(" Current time in Digital format is  Hrs: Min:sec is {0 } ", result1);
+            string result = Clock.convertToSeconds(result1);
+            int presentTimeinSeconds = Convert.ToInt32(result);
+            Console.WriteLine("   \n\n select the function  number");
+            Console.WriteLine(" 01.increament by a second \n 02.Increment by  a Minute \n 03.Increment By a Hour");
+            int inputfromswitch = Convert.ToInt32(Console.ReadLine());
+            switch (inputfromswitch)
+            {
+                case 1:
+                    int oneSecInTotalSec = presentTimeinSeconds + 1;
+                    Clock.convertToTime(oneSecInTotalSec);
+                    break;
+                case 2:
+                    int oneMinInTotalSec = presentTimeinSeconds + 60;
+                    Clock.convertToTime(oneMinInTotalSec);
+                    break;
+                case 3:
+                    int oneHourInTotalSec = presentTimeinSeconds + 3600;
+                    Clock.convertToTime(oneHourInTotalSec);
+                    break;
+                default:
+                    Console.WriteLine("Please Enter a valid input");
+                    break;
+            }
+            
+
+            Console.ReadLine();
+        }
+
+    }
+}

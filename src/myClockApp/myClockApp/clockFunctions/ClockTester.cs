@@ -1,0 +1,13 @@
+using System;
+namespace myClockApp.clockFunctions
+{
+    public class ClockTester {
+        public string countryName;
+        public double countryUTC;
+        public static void showTimeLineValues(double presentUniversalTime,double countryUTC,string countryName) // For the timeLine
+         {
+            double timeInCountry = presentUniversalTime + countryUTC;
+            Console.WriteLine("Time in {0} is {1} ", countryName, timeInCountry);
+        }
+    }
+}
