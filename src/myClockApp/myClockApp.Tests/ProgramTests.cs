@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using Xunit;
+using myClockApp.clockFunctions;
 using static myClockApp.clockFunctions.Clockbasicfunctions;
 
 namespace myClockApp.Tests
@@ -32,6 +33,27 @@ namespace myClockApp.Tests
         public void unknownChoiceAsksForValidInput()
         {
             Assert.Equal("Please Enter a valid input", runProgram("7")[^1]);
+        }
+
+        [Fact]
+        public void countryChoicePrintsTimeInCountry()
+        {
+            string line = runProgram("4\nIndia\n5.5\n")[^1].Trim();
+            double expected = (DateTime.UtcNow.TimeOfDay.TotalHours + 5.5) % 24;
+            Assert.StartsWith("Time in India is ", line);
+            double difference = Math.Abs(double.Parse(line["Time in India is ".Length..]) - expected);
+            Assert.True(Math.Min(difference, 24 - difference) < 1.0 / 60, line);
+        }
+
+        [Theory]
+        [InlineData(20, 9, "5")]
+        [InlineData(2, -5, "21")]
+        public void timeInCountryWrapsIntoTheDay(double universalTime, double countryUTC, string expected)
+        {
+            StringWriter output = new StringWriter();
+            Console.SetOut(output);
+            ClockTester.showTimeLineValues(universalTime, countryUTC, "X");
+            Assert.Equal("Time in X is " + expected, output.ToString().Trim());
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using myClockApp.clockFunctions;
 using static myClockApp.clockFunctions.Clockbasicfunctions;
 namespace myClockApp
 {
@@ -15,7 +16,7 @@ namespace myClockApp
             string result = Clock.convertToSeconds(result1);
             int presentTimeinSeconds = Convert.ToInt32(result);
             Console.WriteLine("   \n\n select the function  number");
-            Console.WriteLine(" 01.increament by a second \n 02.Increment by  a Minute \n 03.Increment By a Hour");
+            Console.WriteLine(" 01.increament by a second \n 02.Increment by  a Minute \n 03.Increment By a Hour \n 04.Time in a country");
             int inputfromswitch = Convert.ToInt32(Console.ReadLine());
             switch (inputfromswitch)
             {
@@ -30,6 +31,14 @@ namespace myClockApp
                 case 3:
                     int oneHourInTotalSec = presentTimeinSeconds + 3600;
                     Clock.convertToTime(oneHourInTotalSec);
+                    break;
+                case 4:
+                    ClockTester clockTester = new ClockTester();
+                    Console.WriteLine(" Enter the country name");
+                    clockTester.countryName = Console.ReadLine();
+                    Console.WriteLine(" Enter its UTC offset in hours");
+                    clockTester.countryUTC = Convert.ToDouble(Console.ReadLine());
+                    ClockTester.showTimeLineValues(presentTMUTC.TimeOfDay.TotalHours, clockTester.countryUTC, clockTester.countryName);
                     break;
                 default:
                     Console.WriteLine("Please Enter a valid input");

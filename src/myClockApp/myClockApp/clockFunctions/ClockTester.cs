@@ -6,7 +6,7 @@ namespace myClockApp.clockFunctions
         public double countryUTC;
         public static void showTimeLineValues(double presentUniversalTime,double countryUTC,string countryName) // For the timeLine
          {
-            double timeInCountry = presentUniversalTime + countryUTC;
+            double timeInCountry = (presentUniversalTime + countryUTC + 24) % 24;
             Console.WriteLine("Time in {0} is {1} ", countryName, timeInCountry);
         }
     }
