@@ -29,10 +29,12 @@ namespace myClockApp.Tests
             Assert.Equal(shown.Add(TimeSpan.FromSeconds(seconds)).ToString(@"hh\:mm\:ss"), lines[^1]);
         }
 
-        [Fact]
-        public void unknownChoiceAsksForValidInput()
+        [Theory]
+        [InlineData("7")]
+        [InlineData("abc")]
+        public void unknownChoiceAsksForValidInput(string choice)
         {
-            Assert.Equal("Please Enter a valid input", runProgram("7")[^1]);
+            Assert.Equal("Please Enter a valid input", runProgram(choice)[^1]);
         }
 
         [Fact]

@@ -17,7 +17,7 @@ namespace myClockApp
             int presentTimeinSeconds = Convert.ToInt32(result);
             Console.WriteLine("   \n\n select the function  number");
             Console.WriteLine(" 01.increament by a second \n 02.Increment by  a Minute \n 03.Increment By a Hour \n 04.Time in a country");
-            int inputfromswitch = Convert.ToInt32(Console.ReadLine());
+            int.TryParse(Console.ReadLine(), out int inputfromswitch);
             switch (inputfromswitch)
             {
                 case 1:
