@@ -18,11 +18,11 @@ namespace myClockApp.clockFunctions
                 return Convert.ToString(totalSeconds);
             }
               
-            public static void convertToTime(int inputfromswitch)
+            public static void convertToTime(int totalSeconds)
             {
-                TimeSpan hourMinuteSeconds = TimeSpan.FromSeconds((double)inputfromswitch);
-                string onesecincreament = hourMinuteSeconds.ToString(@"hh\:mm\:ss");
-                Console.WriteLine(onesecincreament);
+                TimeSpan hourMinuteSeconds = TimeSpan.FromSeconds(totalSeconds);
+                string formattedTime = hourMinuteSeconds.ToString(@"hh\:mm\:ss");
+                Console.WriteLine(formattedTime);
             }
         }
     }
